@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
-   public class facturaelectronica : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class facturaelectronica : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       private short subGridfacturaelectronica_dscrcgglobal_Backcolorstyle ;
       private short A83DRGNroLinDR ;
@@ -228,6 +228,7 @@ namespace GeneXus.Programs {
          // This ends the row's Ajax scope opened above; the row is appended to the grid only after
          // that.
          context.httpAjaxContext.ajax_sending_grid_row(null);
+         Gridfacturaelectronica_dscrcgglobalRow.Class = subGridfacturaelectronica_dscrcgglobal_Linesclass;
          Gridfacturaelectronica_dscrcgglobalContainer.AddRow(Gridfacturaelectronica_dscrcgglobalRow);
       }
    }

@@ -140,6 +140,7 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_hidden_field( context, "FERECHAZOEEDESCRIPCION_"+sGXsfl_752_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtFERechazoEEDescripcion_Enabled), 5, 0, ".", "")));
 			// Ends the per-row hidden field scope started above.
 			context.httpAjaxContext.ajax_sending_grid_row(null);
+			Gridfacturaelectronica_motivoderechazoeeRow.Class = subGridfacturaelectronica_motivoderechazoee_Linesclass;
 			// Added last, after all of its hidden fields are written.
 			Gridfacturaelectronica_motivoderechazoeeContainer.AddRow(Gridfacturaelectronica_motivoderechazoeeRow);
 		}

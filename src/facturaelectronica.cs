@@ -1565,14 +1565,14 @@ namespace GeneXus.Programs
                   edtFEQRImage_Filename = CGIGetFileName(edtFEQRImage_Internalname);
                   edtFEQRImage_Filetype = CGIGetFileType(edtFEQRImage_Internalname);
                }
-               // The name attribute is filled from the uploaded file type, and the type attribute
-               // from the file name, as the code stands. Both come from edtFEQRImage_Filename and
-               // edtFEQRImage_Filetype. Those keep the values posted in "FEQRIMAGE_Filename" and
-               // "FEQRIMAGE_Filetype" unless the image field was non-empty above.
-               A315FEQRImageName = edtFEQRImage_Filetype;
+               // The name attribute is filled from the file name, and the type attribute from the
+               // file type. Both come from edtFEQRImage_Filename and edtFEQRImage_Filetype. Those
+               // keep the values posted in "FEQRIMAGE_Filename" and "FEQRIMAGE_Filetype" unless the
+               // image field was non-empty above.
+               A315FEQRImageName = edtFEQRImage_Filename;
                n315FEQRImageName = false;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A315FEQRImageName", A315FEQRImageName);
-               A316FEQRImageType = edtFEQRImage_Filename;
+               A316FEQRImageType = edtFEQRImage_Filetype;
                n316FEQRImageType = false;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A316FEQRImageType", A316FEQRImageType);
                // An empty image field falls back to the hidden "gxBlobFEQRIMAGE" value. The null
@@ -1592,7 +1592,7 @@ namespace GeneXus.Programs
                   edtFEPDF_Filename = CGIGetFileName(edtFEPDF_Internalname);
                   edtFEPDF_Filetype = CGIGetFileType(edtFEPDF_Internalname);
                }
-               // Unlike the QR image, the PDF type and name go to the attributes of the matching
+               // As with the QR image, the PDF type and name go to the attributes of the matching
                // names.
                A422FEPDFType = edtFEPDF_Filetype;
                n422FEPDFType = false;

@@ -169,6 +169,7 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "REFRAZONREF_"+sGXsfl_513_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFRazonRef_Enabled), 5, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "REFFECHACFEREF_"+sGXsfl_513_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtREFFechaCFEref_Enabled), 5, 0, ".", "")));
          context.httpAjaxContext.ajax_sending_grid_row(null);
+         Gridfacturaelectronica_referenciaRow.Class = subGridfacturaelectronica_referencia_Linesclass;
          // The row is added to the container only after all its cells and hidden fields are
          // written. If it were added earlier, the row would be incomplete when the container
          // renders.
