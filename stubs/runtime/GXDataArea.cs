@@ -55,10 +55,18 @@ namespace GeneXus.Http
       // The page's own handling of the request.
       protected abstract void webExecute( );
 
-      // The posted value of a field, "" when it was not posted.
+      // The posted value of a field, "" when it was not posted. For a file control it is the path
+      // where the uploaded file is kept.
       protected string cgiGet( string name)
       {
-         return context.HttpContext.Request.Form[name] ?? "";
+         string value = context.HttpContext.Request.Form[name];
+         HttpPostedFile file = context.HttpContext.Request.Files[name];
+         if ( value == null && file != null && file.ContentLength > 0 )
+         {
+            value = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName));
+            file.SaveAs(value);
+         }
+         return value ?? "";
       }
 
       // The name, without its extension, of the file uploaded under the control.
