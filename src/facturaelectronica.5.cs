@@ -303,16 +303,6 @@ namespace GeneXus.Programs
          edtFERechazoEEMotivo_Enabled = 1;
          edtFERechazoEEGlosa_Enabled = 1;
          edtFERechazoEEDescripcion_Enabled = 1;
-         edtDETCodItemId_Enabled = 1;
-         edtDETDescId_Enabled = 1;
-         edtDETNroLinDet_Enabled = 1;
-         edtDetRecargoId_Enabled = 1;
-         edtDetRetPercId_Enabled = 1;
-         edtFEEMITelefono_Enabled = 1;
-         edtFERechazoMotivo_Enabled = 1;
-         edtMPNroLinMP_Enabled = 1;
-         edtSUBNroSTI_Enabled = 1;
-         edtTOTRetencPercepsId_Enabled = 1;
          bttBtn_enter_Enabled = 1;
          Gridfacturaelectronica_dscrcgglobalContainer = new GXWebGrid( context, "Gridfacturaelectronica_dscrcgglobal");
          subGridfacturaelectronica_dscrcgglobal_Class = "Grid";
