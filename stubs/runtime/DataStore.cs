@@ -25,14 +25,11 @@ namespace GeneXus.Data.NTier
    // execute receives their values.
    public class Cursor
    {
-      public Cursor( string name, string sql, string[] parameters)
+      public Cursor( string sql, string[] parameters)
       {
-         Name = name;
          Sql = sql;
          Parameters = parameters;
       }
-
-      public string Name { get; private set; }
 
       public string Sql { get; private set; }
 
