@@ -81,26 +81,26 @@ namespace GeneXus.Programs {
 				}
 			}
 			/* Start of Columns property logic. */
-			TempTags = " gxoch1=\""+"gx.fn.setControlValue('nIsMod_86_" + sGXsfl_752_idx + "',1);"+"\""+"  onfocus=\"gx.evt.onfocus(this, 753,'',false,'"+sGXsfl_752_idx+"',752)\"";
+			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_86_" + sGXsfl_752_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 753,'',false,'"+sGXsfl_752_idx+"',752)\"";
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Gridfacturaelectronica_motivoderechazoeeRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(object)(edtFERechazoEEMotivo_Internalname),(string)StringUtil.RTrim( A246FERechazoEEMotivo),(string)"",(string)(TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\""+";gx.evt.onblur(753);\""),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtFERechazoEEMotivo_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtFERechazoEEMotivo_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)3,(short)0,(short)0,(short)752,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
+			Gridfacturaelectronica_motivoderechazoeeRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtFERechazoEEMotivo_Internalname,StringUtil.RTrim( A246FERechazoEEMotivo),(string)"",(string)TempTags + " onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(753);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtFERechazoEEMotivo_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtFERechazoEEMotivo_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)3,(short)0,(short)0,(short)752,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
 			/* Subfile cell */
-			TempTags = " gxoch1=\""+"gx.fn.setControlValue('nIsMod_86_" + sGXsfl_752_idx + "',1);"+"\""+"  onfocus=\"gx.evt.onfocus(this, 754,'',false,'"+sGXsfl_752_idx+"',752)\"";
+			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_86_" + sGXsfl_752_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 754,'',false,'"+sGXsfl_752_idx+"',752)\"";
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Gridfacturaelectronica_motivoderechazoeeRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(object)(edtFERechazoEEGlosa_Internalname),(string)StringUtil.RTrim( A247FERechazoEEGlosa),(string)"",(string)(TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\""+";gx.evt.onblur(754);\""),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtFERechazoEEGlosa_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtFERechazoEEGlosa_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)50,(short)0,(short)0,(short)752,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
+			Gridfacturaelectronica_motivoderechazoeeRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtFERechazoEEGlosa_Internalname,StringUtil.RTrim( A247FERechazoEEGlosa),(string)"",(string)TempTags + " onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(754);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtFERechazoEEGlosa_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtFERechazoEEGlosa_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)50,(short)0,(short)0,(short)752,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
 			/* Subfile cell */
-			TempTags = " gxoch1=\""+"gx.fn.setControlValue('nIsMod_86_" + sGXsfl_752_idx + "',1);"+"\""+"  onfocus=\"gx.evt.onfocus(this, 755,'',false,'"+sGXsfl_752_idx+"',752)\"";
+			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_86_" + sGXsfl_752_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 755,'',false,'"+sGXsfl_752_idx+"',752)\"";
 			ClassString = "Attribute";
 			StyleString = "";
 			ROClassString = ClassString;
 			/* Single line edit */
-			Gridfacturaelectronica_motivoderechazoeeRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(object)(edtFERechazoEEDescripcion_Internalname),(string)StringUtil.RTrim( A302FERechazoEEDescripcion),(string)"",(string)(TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\""+";gx.evt.onblur(755);\""),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtFERechazoEEDescripcion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtFERechazoEEDescripcion_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)500,(short)0,(short)0,(short)752,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
+			Gridfacturaelectronica_motivoderechazoeeRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtFERechazoEEDescripcion_Internalname,StringUtil.RTrim( A302FERechazoEEDescripcion),(string)"",(string)TempTags + " onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(755);\"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtFERechazoEEDescripcion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtFERechazoEEDescripcion_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)500,(short)0,(short)0,(short)752,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
 			// Hidden fields written between this call and the null call below are attached to this
 			// grid row in Ajax responses.
 			context.httpAjaxContext.ajax_sending_grid_row(Gridfacturaelectronica_motivoderechazoeeRow);
@@ -167,19 +167,19 @@ namespace GeneXus.Programs {
 			n247FERechazoEEGlosa = false;
 			// The flag is true when the trimmed text is empty, so blank or space-only input counts
 			// as null. The false set just above is always overwritten here.
-			n247FERechazoEEGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A247FERechazoEEGlosa)) ? 1 : 0) != 0;
+			n247FERechazoEEGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A247FERechazoEEGlosa)) ? true : false);
 			A302FERechazoEEDescripcion = cgiGet( edtFERechazoEEDescripcion_Internalname);
 			n302FERechazoEEDescripcion = false;
 			// Same empty-means-null rule for the description column.
-			n302FERechazoEEDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A302FERechazoEEDescripcion)) ? 1 : 0) != 0;
+			n302FERechazoEEDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A302FERechazoEEDescripcion)) ? true : false);
 			GXCCtl = "Z246FERechazoEEMotivo_" + sGXsfl_752_idx;
 			Z246FERechazoEEMotivo = cgiGet( GXCCtl);
 			GXCCtl = "Z247FERechazoEEGlosa_" + sGXsfl_752_idx;
 			Z247FERechazoEEGlosa = cgiGet( GXCCtl);
-			n247FERechazoEEGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A247FERechazoEEGlosa)) ? 1 : 0) != 0;
+			n247FERechazoEEGlosa = (String.IsNullOrEmpty(StringUtil.RTrim( A247FERechazoEEGlosa)) ? true : false);
 			GXCCtl = "Z302FERechazoEEDescripcion_" + sGXsfl_752_idx;
 			Z302FERechazoEEDescripcion = cgiGet( GXCCtl);
-			n302FERechazoEEDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A302FERechazoEEDescripcion)) ? 1 : 0) != 0;
+			n302FERechazoEEDescripcion = (String.IsNullOrEmpty(StringUtil.RTrim( A302FERechazoEEDescripcion)) ? true : false);
 			GXCCtl = "nRcdDeleted_86_" + sGXsfl_752_idx;
 			// Missing or non-numeric posted values are parsed through CToN and truncated to short.
 			nRcdDeleted_86 = (short)(context.localUtil.CToN( cgiGet( GXCCtl), ",", "."));

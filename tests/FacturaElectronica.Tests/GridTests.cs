@@ -4,7 +4,7 @@ using Xunit;
 
 namespace FacturaElectronica.Tests
 {
-   // Issue 5: the invoice's grid rows, stored ones on a GET and posted rejection reasons.
+   // The invoice's grid rows, stored ones on a GET and posted rejection reasons.
    [Collection("page")]
    public class GridTests
    {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FacturaElectronica.Tests
 {
-   // Issue 3: the post-back reads the invoice form.
+   // The post-back reads the invoice form.
    [Collection("page")]
    public class PostTests
    {
